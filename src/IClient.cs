@@ -1,0 +1,7 @@
+namespace ZenmeNia
+{
+    interface IClient
+    {
+        int Id { get; }
+    }
+}
