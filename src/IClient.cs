@@ -3,5 +3,6 @@ namespace ZenmeNia
     interface IClient
     {
         int Id { get; }
+        string Name { get; }
     }
 }
