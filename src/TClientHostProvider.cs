@@ -20,7 +20,6 @@ namespace ZenmeNia
             Clients.Add(t01);
             Clients.Add(t03);
             Clients.Add(t02);
-            Clients.Add(t01);
         }
     }
 }

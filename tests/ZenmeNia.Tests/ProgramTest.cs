@@ -31,7 +31,7 @@ namespace ZenmeNia.Tests
                 Assert.True(process.WaitForExit(60000), "the program did not end after a key press");
 
                 var lines = Regex.Matches(await output, @"\d+\.\w+").Select(x => x.Value);
-                Assert.Equal(new[] { "1.Test01", "1.Test01", "2.Test02", "3.Test03" }, lines);
+                Assert.Equal(new[] { "1.Test01", "2.Test02", "3.Test03" }, lines);
                 Assert.Equal(0, process.ExitCode);
             }
         }
