@@ -7,7 +7,7 @@ namespace ZenmeNia
     {
         static void Main(string[] args)
         {
-            var provider = new TClientHostProvider();
+            new TClientHostProvider();
             var clients =
                 TClientHostProvider.Clients
                 .OrderBy(x => x.Client.Id)
